@@ -17,8 +17,8 @@ namespace Yonetim
         {
             // Both values are read from the session on every call, so a settings change applies to
             // contexts created afterwards.
-            string DBserverAdress = SessionMaganager.Session.Instance.GetValue<string>(SessionMaganager.SettingValue.DBserverAdress);
-            string MerkezDBName = SessionMaganager.Session.Instance.GetValue<string>(SessionMaganager.SettingValue.MerkezDBName);
+            string DBserverAdress = SessionMaganager.Session.Instance.GetValue<string>(SessionMaganager.SettingValue.DataSource);
+            string MerkezDBName = SessionMaganager.Session.Instance.GetValue<string>(SessionMaganager.SettingValue.Database);
 
             //-- Provider
             string provider = "System.Data.SqlClient";
@@ -31,7 +31,7 @@ namespace Yonetim
             // while another reader is still open.
             sqlCommStr.MultipleActiveResultSets = true;
             //-- Authentication
-            if (SessionMaganager.Session.Instance.GetValue<string>(SessionMaganager.SettingValue.AuthType) == "Sql")
+            if (SessionMaganager.Session.Instance.GetValue<string>(SessionMaganager.SettingValue.Authentication) == "Sql")
             {
                 sqlCommStr.UserID = "sa";
                 sqlCommStr.Password = SessionMaganager.Session.Instance.GetValue<string>(SessionMaganager.SettingValue.Password);
@@ -67,7 +67,7 @@ namespace Yonetim
         {
             EntityConnectionStringBuilder entityCommStr = new EntityConnectionStringBuilder();
             entityCommStr.Provider = "System.Data.SqlServerCe.3.5";
-            string clientDBfileName = SessionMaganager.Session.Instance.GetValue<string>(SessionMaganager.SettingValue.ClientDBfileName);
+            string clientDBfileName = SessionMaganager.Session.Instance.GetValue<string>(SessionMaganager.SettingValue.SdfPath);
             // Only the file name goes into the provider string; no other provider options are set.
             entityCommStr.ProviderConnectionString = string.Format("Data Source={0}", clientDBfileName);
 

@@ -16,9 +16,9 @@ namespace Yonetim
         public bool VeriAl()
         {
             bool result = true;
-            using (Yonetim.MerkezData.MerkezKasaAlimEntities context = new Yonetim.MerkezData.MerkezKasaAlimEntities())
+            using (Yonetim.DATA.KasaAlimEntities context = new Yonetim.DATA.KasaAlimEntities())
             {
-                int magazaID = Session.Instance.GetValue<int>(SettingValue.Settings_MagazaNo);
+                int magazaID = Session.Instance.GetValue<int>(SettingValue.MagazaID);
                 // Only a pending request for this store triggers a refresh; with none, nothing is
                 // touched and the method returns true.
                 var magazaVeriAlimi = context.BilgiAlimlari.FirstOrDefault(x => x.BilgiGonderilsinmi == true && x.MagazaID == magazaID);
@@ -99,11 +99,11 @@ namespace Yonetim
             bool result = true;
             using (Yonetim.ClientData.KasaAlimEntities clientContext = new KasaAlimEntities())
             {
-                using (Yonetim.MerkezData.MerkezKasaAlimEntities centerContext = new Yonetim.MerkezData.MerkezKasaAlimEntities())
+                using (Yonetim.DATA.KasaAlimEntities centerContext = new Yonetim.DATA.KasaAlimEntities())
                 {
                     try
                     {
-                        int magazaNo = Session.Instance.GetValue<int>(SettingValue.Settings_MagazaNo);
+                        int magazaNo = Session.Instance.GetValue<int>(SettingValue.MagazaID);
                         // Each document is sent and marked on its own, so a failure partway leaves
                         // the earlier documents marked as sent and the rest are retried on a later
                         // call.

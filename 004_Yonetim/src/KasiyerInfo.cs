@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.Linq;
 using Yonetim.DATA;
+using Yonetim.MerkezData;
 
 namespace Yonetim
 {

@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using Yonetim.DATA;
+using Yonetim.MerkezData;
 
 namespace Yonetim
 {
@@ -150,7 +151,7 @@ namespace Yonetim
                     var d = (from x in k.BilgiAlimlari where x.MagazaID == item select x).FirstOrDefault();
                     if (d==null)
                     {
-                        k.AddToBilgiAlimlari(new DATA.BilgiAlimi { MagazaID = item, BilgiGonderilsinmi = true });
+                        k.AddToBilgiAlimlari(new MerkezData.BilgiAlimi { MagazaID = item, BilgiGonderilsinmi = true });
                     }
                     else
                     {

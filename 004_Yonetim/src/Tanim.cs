@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using Yonetim.DATA;
+using Yonetim.MerkezData;
 
 namespace Yonetim
 {
@@ -55,7 +56,7 @@ namespace Yonetim
                     else 
                     {
                         // EvrakTipi is cast to byte here, so its values must fit in 0 to 255.
-                        k.AddToTanimlar(new DATA.Tanim { Aciklama = this.Aciklama, Tip = (byte)this.Tip });
+                        k.AddToTanimlar(new MerkezData.Tanim { Aciklama = this.Aciklama, Tip = (byte)this.Tip });
                     }
                     k.SaveChanges();
                 }

@@ -12,6 +12,9 @@ namespace SessionMaganager
         Authentication,
         MagazaID,
         SubeNo,
-        SdfPath
+        SdfPath,
+        Ip,
+        Db,
+        SqlType
     }
 }

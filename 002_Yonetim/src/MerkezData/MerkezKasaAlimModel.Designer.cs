@@ -1,5 +1,7 @@
 #pragma warning disable 1591
 
+[assembly: global::System.Data.Objects.DataClasses.EdmSchemaAttribute()]
+
 namespace Yonetim.MerkezData
 {
     #region Entities
@@ -458,6 +460,160 @@ namespace Yonetim.MerkezData
         private double _KasaFarki;
         partial void OnKasaFarkiChanging(double value);
         partial void OnKasaFarkiChanged();
+
+        #region Navigation Properties
+        #endregion
+
+    }
+
+    /// <summary>
+    /// No Metadata Documentation available.
+    /// </summary>
+    [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
+    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="MerkezKasaAlimModel", Name="Magaza")]
+    [global::System.Serializable]
+    public partial class Magaza : global::System.Data.Objects.DataClasses.EntityObject
+    {
+        /// <summary>
+        /// Create a new Magaza object.
+        /// </summary>
+        /// <param name="id">Initial value of the ID property.</param>
+        /// <param name="no">Initial value of the No property.</param>
+        /// <param name="aciklama">Initial value of the Aciklama property.</param>
+        public static Magaza CreateMagaza(int id, string no, string aciklama)
+        {
+            Magaza magaza = new Magaza();
+            magaza.ID = id;
+            magaza.No = no;
+            magaza.Aciklama = aciklama;
+            return magaza;
+        }
+
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        public int ID
+        {
+            get
+            {
+                return this._ID;
+            }
+            set
+            {
+                if (this._ID != value)
+                {
+                    this.OnIDChanging(value);
+                    this.ReportPropertyChanging("ID");
+                    this._ID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("ID");
+                    this.OnIDChanged();
+                }
+            }
+        }
+        private int _ID;
+        partial void OnIDChanging(int value);
+        partial void OnIDChanged();
+
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        public string No
+        {
+            get
+            {
+                return this._No;
+            }
+            set
+            {
+                this.OnNoChanging(value);
+                this.ReportPropertyChanging("No");
+                this._No = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                this.ReportPropertyChanged("No");
+                this.OnNoChanged();
+            }
+        }
+        private string _No;
+        partial void OnNoChanging(string value);
+        partial void OnNoChanged();
+
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        public string Aciklama
+        {
+            get
+            {
+                return this._Aciklama;
+            }
+            set
+            {
+                this.OnAciklamaChanging(value);
+                this.ReportPropertyChanging("Aciklama");
+                this._Aciklama = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                this.ReportPropertyChanged("Aciklama");
+                this.OnAciklamaChanged();
+            }
+        }
+        private string _Aciklama;
+        partial void OnAciklamaChanging(string value);
+        partial void OnAciklamaChanged();
+
+        #region Navigation Properties
+        #endregion
+
+    }
+
+    /// <summary>
+    /// No Metadata Documentation available.
+    /// </summary>
+    [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
+    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="MerkezKasaAlimModel", Name="AKTARIM")]
+    [global::System.Serializable]
+    public partial class AKTARIM : global::System.Data.Objects.DataClasses.EntityObject
+    {
+        /// <summary>
+        /// Create a new AKTARIM object.
+        /// </summary>
+        /// <param name="id">Initial value of the ID property.</param>
+        public static AKTARIM CreateAKTARIM(int id)
+        {
+            AKTARIM aKTARIM = new AKTARIM();
+            aKTARIM.ID = id;
+            return aKTARIM;
+        }
+
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        public int ID
+        {
+            get
+            {
+                return this._ID;
+            }
+            set
+            {
+                if (this._ID != value)
+                {
+                    this.OnIDChanging(value);
+                    this.ReportPropertyChanging("ID");
+                    this._ID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("ID");
+                    this.OnIDChanged();
+                }
+            }
+        }
+        private int _ID;
+        partial void OnIDChanging(int value);
+        partial void OnIDChanged();
 
         #region Navigation Properties
         #endregion

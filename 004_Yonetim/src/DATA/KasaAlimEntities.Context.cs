@@ -3,6 +3,8 @@ using System.Data.EntityClient;
 
 namespace Yonetim.DATA
 {
+    using Yonetim.MerkezData;
+
     #region Contexts
     public partial class KasaAlimEntities : ObjectContext
     {

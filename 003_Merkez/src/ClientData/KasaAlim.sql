@@ -1,0 +1,103 @@
+-- Head office's till database (Settings.ini Ip, Db, SqlType): stores, tills, cashiers, banks' POS,
+-- coupons and banknotes, the till reconciliations (HAREKET) with their lines, and the stores
+-- flagged to receive till info (KASA_BILGI).
+CREATE TABLE HAREKET (
+    ID int IDENTITY(1,1) PRIMARY KEY,
+    MAGAZA_ID tinyint NOT NULL,
+    KASA_ID tinyint NOT NULL,
+    KASIYER_ID tinyint NOT NULL,
+    BELGE_TARIHI datetime NOT NULL,
+    LC_NO nvarchar(50) NULL,
+    ACIKLAMA nvarchar(250) NULL,
+    KASA_MEVCUDU float NOT NULL,
+    FIS_NAKIT_TOPLAMI float NOT NULL,
+    NAKIT_FARK float NOT NULL,
+    KREDI_MEVCUDU float NOT NULL,
+    FIS_KREDI_TOPLAMI float NOT NULL,
+    KREDI_FARK float NOT NULL,
+    KUPON_MEVCUDU float NOT NULL,
+    KUPON_DUZELTME float NOT NULL,
+    KUPON_FARK float NOT NULL,
+    OLUSTURMA_TARIHI datetime NOT NULL,
+    GUNCELLEME_TARIHI datetime NOT NULL
+)
+GO
+CREATE TABLE BANKA_POS_HAREKET (
+    ID int IDENTITY(1,1) PRIMARY KEY,
+    HAREKET_ID int NOT NULL,
+    BANKA_POS_ID tinyint NOT NULL,
+    ADET float NOT NULL,
+    TOPLAM float NOT NULL,
+    OLUSTURMA_TARIHI datetime NOT NULL,
+    GUNCELLEME_TARIHI datetime NOT NULL
+)
+GO
+CREATE TABLE DOKUMAN_HAREKET (
+    ID int IDENTITY(1,1) PRIMARY KEY,
+    HAREKET_ID int NOT NULL,
+    DOKUM_ID tinyint NOT NULL,
+    ADET float NOT NULL,
+    TOPLAM float NOT NULL,
+    OLUSTURMA_TARIHI datetime NOT NULL,
+    GUNCELLEME_TARIHI datetime NOT NULL
+)
+GO
+CREATE TABLE KUPON_HAREKET (
+    ID int IDENTITY(1,1) PRIMARY KEY,
+    HAREKET_ID int NOT NULL,
+    KUPON_ID tinyint NOT NULL,
+    ADET float NOT NULL,
+    TOPLAM float NOT NULL,
+    OLUSTURMA_TARIHI datetime NOT NULL,
+    GUNCELLEME_TARIHI datetime NOT NULL
+)
+GO
+CREATE TABLE GIDER_IADE_HAREKET (
+    ID int IDENTITY(1,1) PRIMARY KEY,
+    HAREKET_ID int NOT NULL,
+    ACIKLAMA nvarchar(250) NULL,
+    ADET float NOT NULL,
+    TOPLAM float NOT NULL,
+    OLUSTURMA_TARIHI datetime NOT NULL,
+    GUNCELLEME_TARIHI datetime NOT NULL
+)
+GO
+CREATE TABLE DOKUMAN (
+    ID tinyint IDENTITY(1,1) PRIMARY KEY,
+    ADI float NOT NULL
+)
+GO
+CREATE TABLE KUPON (
+    ID tinyint IDENTITY(1,1) PRIMARY KEY,
+    ADI nvarchar(50) NOT NULL
+)
+GO
+CREATE TABLE BANKA_POS (
+    ID tinyint IDENTITY(1,1) PRIMARY KEY,
+    ADI nvarchar(50) NOT NULL
+)
+GO
+CREATE TABLE MAGAZA (
+    ID tinyint IDENTITY(1,1) PRIMARY KEY,
+    ADI nvarchar(50) NOT NULL
+)
+GO
+CREATE TABLE KASA (
+    ID tinyint IDENTITY(1,1) PRIMARY KEY,
+    MAGAZA_ID tinyint NOT NULL,
+    NO tinyint NOT NULL,
+    ADI nvarchar(50) NOT NULL,
+    POSKON_PATH nvarchar(250) NULL
+)
+GO
+CREATE TABLE KASIYER (
+    ID tinyint IDENTITY(1,1) PRIMARY KEY,
+    ADI nvarchar(50) NOT NULL
+)
+GO
+CREATE TABLE KASA_BILGI (
+    ID int IDENTITY(1,1) PRIMARY KEY,
+    MAGAZA_ID tinyint NOT NULL,
+    DURUM bit NOT NULL
+)
+GO
