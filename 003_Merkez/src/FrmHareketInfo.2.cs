@@ -120,16 +120,14 @@ namespace Merkez
 			string no = x.No.ToString().PadLeft(3, '0');
 			foreach (var item in files)
 			{
-				// Only the sixth path segment is checked, so this assumes PoskonPath sits exactly
-				// five folders deep. A shallower path makes the index throw, and the catch in
-				// KasaBakiye then swallows the error.
-				if (item.Split('\\')[5].StartsWith("ZR"))
+				// Only the file's own name is checked, wherever PoskonPath sits.
+				if (Path.GetFileName(item).StartsWith("ZR"))
 				{
 					FileInfo fileInfo = new FileInfo(item);
 					// File names must look like "ZR.<no>...". The part after the first dot is
 					// compared with the till number padded to three digits, so till 7 matches
 					// "ZR.007".
-					if (fileInfo.CreationTime >= dt1 && fileInfo.CreationTime <= dt2 && no == item.Split('\\')[5].Split('.')[1])
+					if (fileInfo.CreationTime >= dt1 && fileInfo.CreationTime <= dt2 && no == Path.GetFileName(item).Split('.')[1])
 						zrs.Add(item);
 				}
 			}

@@ -143,7 +143,7 @@ namespace Yonetim
         /// </summary>
         public bool MagazaBilgiGonder()
         {
-            bool r = false;
+            bool r = true;
             using (KasaAlimEntities k = new KasaAlimEntities()) 
             {
                 foreach (var item in (from x in k.Magazalar select x.ID).ToList())
