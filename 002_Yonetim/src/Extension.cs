@@ -71,7 +71,8 @@ namespace Yonetim
             // Only the file name goes into the provider string; no other provider options are set.
             entityCommStr.ProviderConnectionString = string.Format("Data Source={0}", clientDBfileName);
 
-            entityCommStr.Metadata = "res://*/ClientData.KasaAlim.csdl|res://*/ClientData.KasaAlim.ssdl|res://*/ClientData.KasaAlim.msl";
+            // Merkez embeds its own model under the same names, so the assembly is named.
+            entityCommStr.Metadata = "res://Yonetim/ClientData.KasaAlim.csdl|res://Yonetim/ClientData.KasaAlim.ssdl|res://Yonetim/ClientData.KasaAlim.msl";
 
             source.ConnectionString = entityCommStr.ToString();
             return source;

@@ -44,8 +44,9 @@ namespace Merkez
             edmBuilder.Provider = provider;
             edmBuilder.ProviderConnectionString = connectionString;
             // These resource paths must match the embedded KasaAlim model names or the metadata
-            // cannot be loaded.
-            edmBuilder.Metadata = @"res://*/ClientData.KasaAlim.csdl|res://*/ClientData.KasaAlim.ssdl|res://*/ClientData.KasaAlim.msl";
+            // cannot be loaded. Yonetim's store model is embedded under the same names, so the
+            // assembly is named rather than searched for.
+            edmBuilder.Metadata = @"res://Merkez/ClientData.KasaAlim.csdl|res://Merkez/ClientData.KasaAlim.ssdl|res://Merkez/ClientData.KasaAlim.msl";
             source.ConnectionString = edmBuilder.ToString();
             return source;
         }

@@ -244,7 +244,7 @@ namespace DevExpress.XtraEditors
         void ShowPopup()
         {
             var items = Properties.Items;
-            var list = new CheckedListBox { CheckOnClick = true, BorderStyle = System.Windows.Forms.BorderStyle.None, IntegralHeight = false };
+            var list = new CheckedListBox { CheckOnClick = true, BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle, IntegralHeight = false, Font = Font };
             foreach (var item in items) list.Items.Add(item, item.CheckState);
             list.ItemCheck += (s, e) =>
             {
@@ -323,7 +323,6 @@ namespace DevExpress.XtraEditors
             var host = new ToolStripControlHost(content) { AutoSize = false, Size = content.Size, Margin = Padding.Empty, Padding = Padding.Empty };
             var dropDown = new ToolStripDropDown { Padding = Padding.Empty, AutoSize = true };
             dropDown.Items.Add(host);
-            dropDown.Closed += (s, e) => owner.BeginInvoke((Action)dropDown.Dispose);
             dropDown.Show(owner, new Point(below.Left, below.Bottom));
             content.Focus();
             return dropDown;
@@ -332,7 +331,8 @@ namespace DevExpress.XtraEditors
         /// <summary>A month calendar; picking a day calls picked with it and closes.</summary>
         internal static void ShowCalendar(Control owner, Rectangle below, DateTime? value, Action<DateTime> picked)
         {
-            var calendar = new MonthCalendar { MaxSelectionCount = 1 };
+            // Mono's MonthCalendar leaves the day numbers out at small font sizes.
+            var calendar = new MonthCalendar { MaxSelectionCount = 1, Font = new Font(owner.Font.FontFamily, Math.Max(owner.Font.Size, 11f)) };
             if (value.HasValue) calendar.SetDate(value.Value);
             ToolStripDropDown dropDown = null;
             calendar.DateSelected += (s, e) => { dropDown.Close(); picked(e.Start.Date); };

@@ -431,11 +431,14 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
             var grid = Grid;
             var e = new KeyEventArgs(keyData);
-            bool enter = e.KeyCode == Keys.Return;
-            if (enter && grid.IsCurrentCellInEditMode) grid.EndEdit();
+            bool enter = keyData == Keys.Return, up = keyData == Keys.Up, down = keyData == Keys.Down;
+            if ((enter || up || down) && grid.IsCurrentCellInEditMode) grid.EndEdit();
             KeyDown?.Invoke(this, e);
-            // Enter only closes the editor; it does not move to the next row as the DataGridView would.
-            return e.Handled || enter;
+            if (e.Handled) return true;
+            // Up and Down move the focused row (also from an open editor, and after a handler
+            // changed the rows); Enter only closes the editor, it does not move to the next row.
+            if (up || down) FocusedRowHandle += up ? -1 : 1;
+            return enter || up || down;
         }
 
         internal void RaiseDoubleClick() { DoubleClick?.Invoke(this, EventArgs.Empty); }
