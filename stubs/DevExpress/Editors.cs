@@ -205,12 +205,6 @@ namespace DevExpress.XtraEditors
             get { return base.SelectedIndex; }
             set { base.SelectedIndex = value >= 0 && value < Items.Count ? value : -1; }
         }
-
-        public object EditValue
-        {
-            get { return SelectedItem ?? Text; }
-            set { if (value != null && Items.Contains(value)) SelectedItem = value; else { SelectedIndex = -1; Text = Convert.ToString(value); } }
-        }
     }
 
     /// <summary>

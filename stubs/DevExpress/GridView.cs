@@ -37,7 +37,7 @@ namespace DevExpress.XtraGrid.Views.Base
             {
                 if (gridControl == value) return;
                 gridControl = value;
-                if (value != null) value.MainView = this;
+                if (value != null && value.MainView == null) value.MainView = this;
             }
         }
 
@@ -132,6 +132,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         DataGridView Grid => GridControl != null && GridControl.MainView == this ? GridControl.Surface : null;
         int RowCount => list?.Count ?? 0;
 
+        /// <summary>The focused row's index; -1 when no row is focused. A negative value removes the focus; one past the last row focuses the last row.</summary>
         public int FocusedRowHandle
         {
             get { return Grid?.CurrentCell?.RowIndex ?? -1; }
@@ -139,7 +140,8 @@ namespace DevExpress.XtraGrid.Views.Grid
             {
                 var grid = Grid;
                 if (grid == null || grid.Rows.Count == 0 || grid.Columns.Count == 0) return;
-                int row = Math.Max(0, Math.Min(value, grid.Rows.Count - 1));
+                if (value < 0) { grid.EndEdit(); grid.CurrentCell = null; return; }
+                int row = Math.Min(value, grid.Rows.Count - 1);
                 grid.CurrentCell = grid.Rows[row].Cells[grid.CurrentCell?.ColumnIndex ?? 0];
             }
         }
@@ -173,8 +175,16 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
             var grid = Grid;
             if (grid == null) return;
+            // Measured here: Mono's DataGridViewColumn.GetPreferredWidth does not measure the cells.
             foreach (DataGridViewColumn c in grid.Columns)
-                c.FillWeight = Math.Max(30, c.GetPreferredWidth(DataGridViewAutoSizeColumnMode.AllCells, true));
+            {
+                int width = TextRenderer.MeasureText(c.HeaderText ?? "", grid.ColumnHeadersDefaultCellStyle.Font ?? grid.Font).Width;
+                foreach (DataGridViewRow r in grid.Rows)
+                    width = Math.Max(width, TextRenderer.MeasureText(Convert.ToString(r.Cells[c.Index].Value), grid.Font).Width);
+                if (((GridColumn)c.Tag).ColumnEdit is RepositoryItemButtonEdit) width += 19;
+                c.FillWeight = Math.Max(30, width + 12);
+            }
+            grid.PerformLayout();
         }
 
         // ---- data ----
@@ -437,7 +447,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (e.Handled) return true;
             // Up and Down move the focused row (also from an open editor, and after a handler
             // changed the rows); Enter only closes the editor, it does not move to the next row.
-            if (up || down) FocusedRowHandle += up ? -1 : 1;
+            if ((up || down) && FocusedRowHandle + (up ? -1 : 1) >= 0) FocusedRowHandle += up ? -1 : 1;
             return enter || up || down;
         }
 
@@ -474,6 +484,8 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
             var grid = Grid;
             var item = ButtonEditAt(e.RowIndex, e.ColumnIndex);
+            SuppressEdit = false;
+            pendingPress = null;
             if (item == null || e.Button != MouseButtons.Left) return;
             var cell = grid.GetCellDisplayRectangle(e.ColumnIndex, e.RowIndex, false);
             if (e.X < cell.Width - 19) return;

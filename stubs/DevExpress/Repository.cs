@@ -72,7 +72,7 @@ namespace DevExpress.XtraEditors.Controls
     /// The items of a combo box editor. Once an editor control owns the collection, every change
     /// goes straight into that control's own item list.
     /// </summary>
-    public class ComboBoxItemCollection : IEnumerable
+    public class ComboBoxItemCollection
     {
         IList items = new ArrayList();
 
@@ -83,11 +83,10 @@ namespace DevExpress.XtraEditors.Controls
         }
 
         public int Count => items.Count;
-        public object this[int index] { get { return items[index]; } set { items[index] = value; } }
+        public object this[int index] => items[index];
         public int Add(object item) => items.Add(item);
         public void AddRange(ICollection collection) { foreach (var item in collection) items.Add(item); }
         public void Clear() => items.Clear();
-        public IEnumerator GetEnumerator() => items.GetEnumerator();
     }
 
     /// <summary>One entry of a checked combo box: a value, the text shown for it and its check.</summary>
