@@ -302,6 +302,7 @@ namespace Yonetim
             this.cmbTip.Name = "cmbTip";
             this.cmbTip.Size = new System.Drawing.Size(200, 20);
             this.cmbTip.TabIndex = 1;
+            this.cmbTip.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.HideTextEditor;
             this.cmbTip.SelectedIndexChanged += new System.EventHandler(this.cmbTip_SelectedIndexChanged);
             // 
             // gridTanimlar
@@ -549,6 +550,7 @@ namespace Yonetim
             this.cmbKasiyerMagaza.Name = "cmbKasiyerMagaza";
             this.cmbKasiyerMagaza.Size = new System.Drawing.Size(250, 20);
             this.cmbKasiyerMagaza.TabIndex = 4;
+            this.cmbKasiyerMagaza.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.HideTextEditor;
             // 
             // btnKasiyerYeni
             // 
@@ -591,6 +593,7 @@ namespace Yonetim
             this.cmbOzetMagaza.Name = "cmbOzetMagaza";
             this.cmbOzetMagaza.Size = new System.Drawing.Size(200, 20);
             this.cmbOzetMagaza.TabIndex = 1;
+            this.cmbOzetMagaza.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.HideTextEditor;
             // 
             // lblOzetKasiyer
             // 
@@ -606,6 +609,7 @@ namespace Yonetim
             this.cmbOzetKasiyer.Name = "cmbOzetKasiyer";
             this.cmbOzetKasiyer.Size = new System.Drawing.Size(200, 20);
             this.cmbOzetKasiyer.TabIndex = 3;
+            this.cmbOzetKasiyer.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.HideTextEditor;
             // 
             // lblOzetTarih
             // 
@@ -823,6 +827,7 @@ namespace Yonetim
             this.cmbEvrakKasiyer.Name = "cmbEvrakKasiyer";
             this.cmbEvrakKasiyer.Size = new System.Drawing.Size(200, 20);
             this.cmbEvrakKasiyer.TabIndex = 3;
+            this.cmbEvrakKasiyer.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.HideTextEditor;
             // 
             // lblEvrakTarih
             // 

@@ -26,8 +26,9 @@ namespace Yonetim
         public FrmMain()
         {
             InitializeComponent();
+            // EvrakTipi's Description attributes are its labels; an item's index is its value.
             foreach (EvrakTipi tip in Enum.GetValues(typeof(EvrakTipi)))
-                cmbTip.Properties.Items.Add(tip);
+                cmbTip.Properties.Items.Add(((DescriptionAttribute)typeof(EvrakTipi).GetField(tip.ToString()).GetCustomAttributes(typeof(DescriptionAttribute), false)[0]).Description);
             dtOzetTarih.EditValue = DateTime.Today;
             dtEvrakTarih.EditValue = DateTime.Today;
         }
@@ -61,7 +62,7 @@ namespace Yonetim
         #region Tanımlar
         private void TanimlariYukle()
         {
-            tanimlar = cmbTip.SelectedItem == null ? new List<Tanim>() : new Tanim().GetList((int)(EvrakTipi)cmbTip.SelectedItem);
+            tanimlar = cmbTip.SelectedIndex < 0 ? new List<Tanim>() : new Tanim().GetList(cmbTip.SelectedIndex);
             gridTanimlar.DataSource = tanimlar;
             gridTanimlar.RefreshDataSource();
             txtTanimAciklama.Text = string.Empty;
@@ -92,9 +93,9 @@ namespace Yonetim
 
         private void btnTanimKaydet_Click(object sender, EventArgs e)
         {
-            if (cmbTip.SelectedItem == null) { MessageBox.Show("Evrak Tipi Seçiniz"); return; }
+            if (cmbTip.SelectedIndex < 0) { MessageBox.Show("Evrak Tipi Seçiniz"); return; }
             Tanim secili = SeciliTanim();
-            Tanim t = new Tanim { ID = secili == null ? 0 : secili.ID, Tip = (EvrakTipi)cmbTip.SelectedItem, Aciklama = txtTanimAciklama.Text };
+            Tanim t = new Tanim { ID = secili == null ? 0 : secili.ID, Tip = (EvrakTipi)cmbTip.SelectedIndex, Aciklama = txtTanimAciklama.Text };
             Sonuc(t.KaydetGuncelle());
             TanimlariYukle();
         }
@@ -148,11 +149,11 @@ namespace Yonetim
         #region Kasiyerler
         private void KasiyerleriYukle()
         {
+            cmbKasiyerMagaza.Properties.Items.Clear();
+            cmbKasiyerMagaza.Properties.Items.AddRange(new MagazaInfo().GetListe());
             kasiyerler = new KasiyerInfo().GetListe();
             gridKasiyerler.DataSource = kasiyerler;
             gridKasiyerler.RefreshDataSource();
-            cmbKasiyerMagaza.Properties.Items.Clear();
-            cmbKasiyerMagaza.Properties.Items.AddRange(new MagazaInfo().GetListe());
         }
 
         private KasiyerInfo SeciliKasiyer()

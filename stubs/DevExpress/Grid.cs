@@ -160,11 +160,30 @@ namespace DevExpress.XtraGrid
         protected override void OnMouseUp(MouseEventArgs e) { base.OnMouseUp(e); View?.OnMouseUp(); }
         protected override void OnCellBeginEdit(DataGridViewCellCancelEventArgs e) { base.OnCellBeginEdit(e); if (View != null && View.SuppressEdit) e.Cancel = true; }
         protected override void OnDoubleClick(EventArgs e) { base.OnDoubleClick(e); View?.RaiseDoubleClick(); }
-        protected override void OnLeave(EventArgs e) { base.OnLeave(e); View?.RaiseLostFocus(); }
         protected override void OnScroll(ScrollEventArgs e) { base.OnScroll(e); owner.Footer.Invalidate(); }
         protected override void OnColumnWidthChanged(DataGridViewColumnEventArgs e) { base.OnColumnWidthChanged(e); owner.Footer.Invalidate(); }
         protected override void OnSizeChanged(EventArgs e) { base.OnSizeChanged(e); owner.Footer.Invalidate(); }
         protected override void OnDataError(bool displayErrorDialogIfNoHandler, DataGridViewDataErrorEventArgs e) { e.ThrowException = false; }
+
+        // Mono ends an open edit on leaving by removing the editor; when the editor had the focus, the
+        // focus goes to no window and the control being entered (by Tab or a click) never gets it, so
+        // typed keys are lost. That control is given the focus once the move is over.
+        protected override void OnLeave(EventArgs e)
+        {
+            bool editorFocused = EditingControl != null && EditingControl.ContainsFocus;
+            base.OnLeave(e);
+            View?.RaiseLostFocus();
+            if (editorFocused && IsHandleCreated) BeginInvoke((Action)FocusActiveControl);
+        }
+
+        void FocusActiveControl()
+        {
+            var form = IsDisposed ? null : FindForm();
+            if (form == null || Form.ActiveForm != form || form.ContainsFocus) return;
+            Control active = form;
+            while ((active as ContainerControl)?.ActiveControl != null) active = ((ContainerControl)active).ActiveControl;
+            active.Focus();
+        }
     }
 
     /// <summary>The footer below the rows: each column whose SummaryItem is Sum shows its total.</summary>

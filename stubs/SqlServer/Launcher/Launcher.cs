@@ -2,6 +2,8 @@
 // app.config entry for System.Data.SqlClient, so the program is run in a new AppDomain (its folder as
 // ApplicationBase, its .config as configuration) in which the stand-in provider is installed first.
 // Place it beside the program: Mono's Application.StartupPath comes from the process's first argument.
+// There it also shows .NET's dialog for an exception that a click handler lets through: Mono's
+// Environment.UserInteractive is false, so its WinForms would end the program instead.
 using System;
 using System.IO;
 using System.Linq;
@@ -28,7 +30,13 @@ namespace SqlServerStub
             };
             AppDomain domain = AppDomain.CreateDomain(Path.GetFileName(exe), null, setup);
             domain.DoCallBack(Installer.Install);
+            domain.DoCallBack(ShowThreadExceptions);
             return domain.ExecuteAssembly(exe, args);
+        }
+
+        private static void ShowThreadExceptions()
+        {
+            System.Windows.Forms.Application.ThreadException += (s, e) => new System.Windows.Forms.ThreadExceptionDialog(e.Exception).ShowDialog();
         }
     }
 }
