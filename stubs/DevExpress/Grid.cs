@@ -74,6 +74,9 @@ namespace DevExpress.XtraGrid
 
         public void BeginInit() { }
         public void EndInit() { View?.Rebuild(); }
+
+        // The rows and the footer are child windows: repainting the control repaints them, with the current values.
+        protected override void OnInvalidated(InvalidateEventArgs e) { base.OnInvalidated(e); Surface.Invalidate(); Footer.Invalidate(); }
     }
 
     public class ViewCollection : Collection<BaseView>
@@ -158,7 +161,17 @@ namespace DevExpress.XtraGrid
         protected override void OnCellPainting(DataGridViewCellPaintingEventArgs e) { base.OnCellPainting(e); View?.OnCellPainting(e); }
         protected override void OnCellMouseDown(DataGridViewCellMouseEventArgs e) { View?.OnCellMouseDown(e); base.OnCellMouseDown(e); }
         protected override void OnMouseUp(MouseEventArgs e) { base.OnMouseUp(e); View?.OnMouseUp(); }
-        protected override void OnCellBeginEdit(DataGridViewCellCancelEventArgs e) { base.OnCellBeginEdit(e); if (View != null && View.SuppressEdit) e.Cancel = true; }
+        protected override void OnCellBeginEdit(DataGridViewCellCancelEventArgs e)
+        {
+            base.OnCellBeginEdit(e);
+            if (View != null && View.SuppressEdit) e.Cancel = true;
+            else if (!e.Cancel) View?.RefreshRow(e.RowIndex); // the editor starts from the row's current value
+        }
+
+        // Each paint shows the rows' current values (see LoadDisplayedRows), the footer's sums follow; a focus change repaints.
+        protected override void OnPaint(PaintEventArgs e) { View?.LoadDisplayedRows(); base.OnPaint(e); owner.Footer.Invalidate(); }
+        protected override void OnGotFocus(EventArgs e) { base.OnGotFocus(e); Invalidate(); }
+        protected override void OnLostFocus(EventArgs e) { base.OnLostFocus(e); Invalidate(); }
         protected override void OnDoubleClick(EventArgs e) { base.OnDoubleClick(e); View?.RaiseDoubleClick(); }
         protected override void OnScroll(ScrollEventArgs e) { base.OnScroll(e); owner.Footer.Invalidate(); }
         protected override void OnColumnWidthChanged(DataGridViewColumnEventArgs e) { base.OnColumnWidthChanged(e); owner.Footer.Invalidate(); }

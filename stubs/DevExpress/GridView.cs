@@ -180,7 +180,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             {
                 int width = TextRenderer.MeasureText(c.HeaderText ?? "", grid.ColumnHeadersDefaultCellStyle.Font ?? grid.Font).Width;
                 foreach (DataGridViewRow r in grid.Rows)
-                    width = Math.Max(width, TextRenderer.MeasureText(Convert.ToString(r.Cells[c.Index].Value), grid.Font).Width);
+                    width = Math.Max(width, TextRenderer.MeasureText(Format(GetRowCellValue(r.Index, (GridColumn)c.Tag), (GridColumn)c.Tag) ?? "", grid.Font).Width);
                 if (((GridColumn)c.Tag).ColumnEdit is RepositoryItemButtonEdit) width += 19;
                 c.FillWeight = Math.Max(30, width + 12);
             }
@@ -275,11 +275,29 @@ namespace DevExpress.XtraGrid.Views.Grid
             foreach (DataGridViewColumn c in grid.Columns)
             {
                 var cell = grid.Rows[row].Cells[c.Index];
-                if (!cell.IsInEditMode) cell.Value = Format(GetRowCellValue(row, (GridColumn)c.Tag), (GridColumn)c.Tag);
+                if (cell.IsInEditMode) continue;
+                var text = Format(GetRowCellValue(row, (GridColumn)c.Tag), (GridColumn)c.Tag);
+                if (!Equals(cell.Value, text)) cell.Value = text;
             }
         }
 
-        void RefreshRow(int row)
+        /// <summary>
+        /// Before the grid paints: the displayed rows show their objects' current values, also
+        /// ones changed in code without RefreshDataSource (a changed cell is drawn again).
+        /// </summary>
+        internal void LoadDisplayedRows()
+        {
+            var grid = Grid;
+            if (grid == null || updating || grid.Columns.Count == 0 || grid.Rows.Count == 0) return;
+            int first = Math.Max(0, grid.FirstDisplayedScrollingRowIndex);
+            int last = Math.Min(Math.Min(grid.Rows.Count, RowCount), first + grid.DisplayedRowCount(true));
+            updating = true;
+            try { for (int row = first; row < last; row++) LoadRow(grid, row); }
+            finally { updating = false; }
+        }
+
+        /// <summary>Shows the row's current values (and sums); a cell being edited keeps its text.</summary>
+        internal void RefreshRow(int row)
         {
             var grid = Grid;
             if (grid == null || row < 0 || row >= grid.Rows.Count) return;
