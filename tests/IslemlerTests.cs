@@ -39,6 +39,12 @@ namespace Kasa.Tests
             Store(dir, "DELETE FROM KASIYER");
             Assert.True(new Islemler().VeriAl());
             Assert.Equal(0L, Count(Store(dir, "SELECT COUNT(*) FROM KASIYER")));
+
+            // head office refuses to clear the request after the store has committed: false, and the store keeps the new data
+            Central(dir, "UPDATE BILGIALIMI SET BILGI_GONDERILSINMI = 1");
+            Central(dir, "CREATE TRIGGER kilit BEFORE UPDATE ON BILGIALIMI BEGIN SELECT RAISE(ABORT, 'kilitli'); END");
+            Assert.False(new Islemler().VeriAl());
+            Assert.Equal(1L, Count(Store(dir, "SELECT COUNT(*) FROM KASIYER")));
         }
 
         [Fact]

@@ -34,7 +34,7 @@ namespace Kasa.Tests
         public void DocumentIsSavedWithItsLinesReloadedAndSavedAgainReplacingTheLines()
         {
             string dir = Seeded();
-            Document yeni = new Document(-1) { MagazaID = 1, KasaID = 1, KasiyerID = 1, Tarih = new DateTime(2026, 12, 13), NakitMevcudu = 1500, FisNakitToplam = 1000, KrediMevcudu = 500, LCNo = "LC1", Aciklama = "ilk" };
+            Document yeni = new Document(-1) { MagazaID = 1, KasaID = 1, KasiyerID = 1, Tarih = new DateTime(2026, 12, 13), NakitMevcudu = 1500, FisNakitToplam = 1000, KrediMevcudu = 500, LCNo = "LC1", Aciklama = "ilk", KuponMevcudu = 40, KuponDuzeltme = 2, KuponFark = 1 };
             yeni.DokumanItemList[0].Adet = 3;
             yeni.PosItemList[0].Adet = 300;
             yeni.KuponItemList[0].Adet = 2;
@@ -47,6 +47,7 @@ namespace Kasa.Tests
             Document d = new Document(id);
             Assert.Equal("1500/1000/500/LC1/ilk/1", d.NakitMevcudu + "/" + d.FisNakitToplam + "/" + d.KrediMevcudu + "/" + d.LCNo + "/" + d.Aciklama + "/" + d.KasaID);
             Assert.Equal(new DateTime(2026, 12, 13), d.Tarih);
+            Assert.Equal("40/2/1", d.KuponMevcudu + "/" + d.KuponDuzeltme + "/" + d.KuponFark);
             Assert.Equal(new[] { 300.0, 0 }, d.DokumanItemList.Select(x => x.Toplam));
             Assert.Equal(new[] { 300.0, 0 }, d.PosItemList.Select(x => x.Adet));
             Assert.Equal(40.0, d.KuponItemList.Single().Toplam);
@@ -55,11 +56,13 @@ namespace Kasa.Tests
             d.DokumanItemList[0].Adet = 0;
             d.DokumanItemList[1].Adet = 4;
             d.NakitFark = 5;
+            d.KuponFark = 4;
             Assert.True(d.Save());
             Assert.Equal("2:4", Till(dir, "SELECT DOKUM_ID || ':' || CAST(ADET AS INTEGER) FROM DOKUMAN_HAREKET WHERE HAREKET_ID = " + id));
             Assert.Equal(1L, Convert.ToInt64(Till(dir, "SELECT COUNT(*) FROM DOKUMAN_HAREKET")));
             Assert.Equal(1L, Convert.ToInt64(Till(dir, "SELECT COUNT(*) FROM GIDER_IADE_HAREKET")));
             Assert.Equal(5.0, new Document(id).NakitFark);
+            Assert.Equal(4.0, new Document(id).KuponFark);
         }
 
         [Fact]
@@ -103,6 +106,37 @@ namespace Kasa.Tests
                 Assert.Equal(500m, decimal.Parse(Ui.Get<Converter.Controls.TextBox>(form, "txtKrediMevcudu").Text));
                 Assert.Equal(new[] { 300.0, 200.0 }, Ui.Get<Document>(form, "dokuman").PosItemList.Select(x => x.Adet));
                 Assert.True(Ui.Get<Converter.Controls.Button>(form, "btnSave").Enabled);
+
+                // a second report of the same day, with a card that has no POS item: the totals are summed, Enter in the date reads again
+                File.WriteAllLines(Path.Combine(dir, "poskon1", "ZR.001.2.txt"), new[] {
+                    "GENEL TOPLAM             *100.00",
+                    "NAKÝT ÖDEME TUTARI       *60.00",
+                    "ARATOPLAM ÝNDÝRÝMLERÝ TOPLAMI*0.00",
+                    "KREDÝ    (GARANTI POS)   *30.00",
+                    "KREDÝ    (VISA)          *10.00" });
+                Ui.Call(form, "dtTarih_KeyDown", null, new KeyEventArgs(Keys.Return));
+                Assert.Equal("1600.00", Ui.Get<Converter.Controls.TextBox>(form, "txtNakitMevcudu").Text);
+                Assert.Equal("1060.00", Ui.Get<Converter.Controls.TextBox>(form, "txtFisNakitToplam").Text);
+                Assert.Equal(540m, decimal.Parse(Ui.Get<Converter.Controls.TextBox>(form, "txtKrediMevcudu").Text));
+                Assert.Equal(new[] { 330.0, 200.0 }, Ui.Get<Document>(form, "dokuman").PosItemList.Select(x => x.Adet));
+
+                // saved with the coupon fields
+                Ui.Get<Converter.Controls.ComboBox>(form, "cmbKasiyer").SelectedIndex = 0;
+                Ui.Get<Converter.Controls.TextBox>(form, "txtKuponDuzeltme").Text = "5";
+                Assert.Equal(new[] { "Kayıt Başarılı Bir Şekilde Tamamlandı" }, Ui.Messages(() => Ui.Click(form, "btnSave_Click")));
+                Assert.Equal("1600/20/5", Till(dir, "SELECT CAST(KASA_MEVCUDU AS INTEGER) || '/' || CAST(KUPON_MEVCUDU AS INTEGER) || '/' || CAST(KUPON_DUZELTME AS INTEGER) FROM HAREKET"));
+            }
+
+            // a report without its cash total: the error is shown and saving stays off
+            foreach (string f in Directory.GetFiles(Path.Combine(dir, "poskon1")))
+                File.Delete(f);
+            File.WriteAllLines(Path.Combine(dir, "poskon1", "ZR.001.txt"), new[] { "NAKÝT ÖDEME TUTARI       *60.00" });
+            using (FrmHareketInfo form = new FrmHareketInfo(-1))
+            {
+                form.Show();
+                Ui.Get<Converter.Controls.ComboBox>(form, "cmbMagaza").SelectedIndex = 0;
+                Assert.Single(Ui.Messages(() => Ui.Get<Converter.Controls.ComboBox>(form, "cmbKasa").SelectedIndex = 0), x => x.StartsWith("ZR Raporu Okunamadı"));
+                Assert.False(Ui.Get<Converter.Controls.Button>(form, "btnSave").Enabled);
             }
         }
     }

@@ -30,6 +30,14 @@ namespace Kasa.Tests
                 Ui.Click(frm, "gridView1_DoubleClick");
                 Assert.Equal("Beşiktaş", frm.No);
             }
+            // a list type with no query leaves the grid without columns; a double-click still closes the list
+            using (FrmList frm = new FrmList { ListType = "Kasa No" })
+            {
+                frm.Show();
+                Ui.Click(frm, "gridView1_DoubleClick");
+                Assert.Null(frm.No);
+                Assert.True(frm.IsDisposed);
+            }
         }
 
         [Fact]
@@ -57,6 +65,7 @@ namespace Kasa.Tests
             filtreler[0].BaslangicValue = new DateTime(2026, 12, 1);
             filtreler[0].BitisValue = new DateTime(2026, 12, 31);
             filtreler[1].BaslangicValue = "Kadıköy";
+            filtreler[1].BitisValue = null; // a cell cleared after typing holds null
             Assert.Empty(Ui.Messages(() => Ui.Click(filtre, "btnRapor_Click")));
 
             FrmReportSettings ayarlar = Application.OpenForms.OfType<FrmReportSettings>().Single();

@@ -26,6 +26,13 @@ namespace Kasa.Tests
             Session.Instance.Save();
 
             Assert.Contains("SubeNo;13", File.ReadAllLines(ini));
+
+            // Clear takes out only the given key
+            Session.Instance.SetValue(SettingValue.MagazaID, "5");
+            Session.Instance.Clear(SettingValue.SubeNo);
+            Session.Instance.Save();
+            Assert.Contains("MagazaID;5", File.ReadAllLines(ini));
+            Assert.DoesNotContain(File.ReadAllLines(ini), x => x.StartsWith("SubeNo;"));
         }
     }
 }

@@ -31,7 +31,7 @@ namespace Kasa.Tests
         [Fact]
         public void StoreIsInsertedThenRenamedByNoAndDeleted()
         {
-            TestDb.New();
+            string dir = TestDb.New();
             Assert.True(new MagazaInfo { No = "001", Adi = "Kadıköy" }.KaydetGuncelle());
             Assert.True(new MagazaInfo { No = "002", Adi = "Beşiktaş" }.KaydetGuncelle());
             Assert.True(new MagazaInfo { No = "001", Adi = "Kadıköy Şube" }.KaydetGuncelle());
@@ -41,6 +41,10 @@ namespace Kasa.Tests
 
             Assert.True(new MagazaInfo { No = "002" }.Sil());
             Assert.Equal(new[] { "001" }, new MagazaInfo().GetListe().Select(x => x.No));
+
+            // the central database can't be reached: the save reports failure
+            SessionMaganager.Session.Instance.SetValue(SessionMaganager.SettingValue.DataSource, System.IO.Path.Combine(dir, "yok"));
+            Assert.False(new MagazaInfo { No = "003", Adi = "Üsküdar" }.KaydetGuncelle());
         }
 
         [Fact]

@@ -33,6 +33,7 @@ namespace Yonetim
                         if (clientContext.Connection.State == ConnectionState.Closed)
                             clientContext.Connection.Open();
                         var clientTransaction = clientContext.Connection.BeginTransaction();
+                        bool clientCommitted = false;
                         try
                         {
                             #region Mevcut kayıtlaryı temizle
@@ -73,15 +74,18 @@ namespace Yonetim
                             // commits, so a failed refresh leaves the request pending for the next
                             // call.
                             clientTransaction.Commit();
+                            clientCommitted = true;
                             magazaVeriAlimi.BilgiGonderilsinmi = false;
                             // If this save fails after the commit, the store already holds the new
-                            // data while the flag stays set; the next call repeats the full wipe
-                            // and reload, which gives the same result.
+                            // data while the flag stays set, and the method returns false; the next
+                            // call repeats the full wipe and reload, which gives the same result.
                             context.SaveChanges();
                         }
                         catch
                         {
-                            clientTransaction.Rollback();
+                            // A committed transaction can no longer be rolled back.
+                            if (!clientCommitted)
+                                clientTransaction.Rollback();
                             result = false;
                         }
                     }

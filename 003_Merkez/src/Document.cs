@@ -277,6 +277,9 @@ namespace Merkez
                         getHareket.LCNo = this.LCNo;
                         getHareket.MagazaID = this.MagazaID;
                         getHareket.NakitFark = this.NakitFark;
+                        getHareket.KuponMevcudu = this.KuponMevcudu;
+                        getHareket.KuponDuzeltme = this.KuponDuzeltme;
+                        getHareket.KuponFark = this.KuponFark;
                         getHareket.BelgeTarihi = this.Tarih;
                         getHareket.GuncellemeTarihi = DateTime.Now;
                         kasaContext.SaveChanges();
@@ -407,6 +410,9 @@ namespace Merkez
                         getHareket.LCNo = this.LCNo;
                         getHareket.MagazaID = this.MagazaID;
                         getHareket.NakitFark = this.NakitFark;
+                        getHareket.KuponMevcudu = this.KuponMevcudu;
+                        getHareket.KuponDuzeltme = this.KuponDuzeltme;
+                        getHareket.KuponFark = this.KuponFark;
                         getHareket.BelgeTarihi = this.Tarih;
                         getHareket.GuncellemeTarihi = DateTime.Now;
                         getHareket.OlusturmaTarihi = DateTime.Now;

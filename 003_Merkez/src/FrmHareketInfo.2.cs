@@ -108,13 +108,15 @@ namespace Merkez
 			dt1 = new DateTime(dt1.Year, dt1.Month, dt1.Day, 0, 0, 0);
 			DateTime dt2 = new DateTime(dt1.Year, dt1.Month, dt1.Day, 23, 59, 59);
 			byte kasaID = (cmbKasa.SelectedItem as KasaItem).ID;
-			var x = (from l in new KasaEntities().Kasalar
+			KasaEntities kasaContext = new KasaEntities();
+			var x = (from l in kasaContext.Kasalar
 					 where l.ID == kasaID
 					 select new
 					 {
 						 PoskonPath = l.PoskonPath,
 						 No = l.No
 					 }).FirstOrDefault();
+			kasaContext.Dispose();
 			string[] files = Directory.GetFiles(x.PoskonPath);
 			List<string> zrs = new List<string>();
 			string no = x.No.ToString().PadLeft(3, '0');
@@ -148,15 +150,12 @@ namespace Merkez
 					if (File.Exists(item) == true)
 					{
 						// Lines build up across all matched files, and every lookup below searches
-						// the whole collection. With two ZR files, FirstOrDefault still returns
-						// the line from the first file each time.
+						// the whole collection, so each total is summed over the day's reports. When
+						// no report read so far has one of these three lines, Aggregate throws.
 						allTempFiles.AddRange(File.ReadAllLines(item));
-						string gtLine = allTempFiles.Where(x => x.Contains("GENEL TOPLAM")).FirstOrDefault();
-						txtNakitMevcudu.Text = gtLine.Split('*')[1];
-						string fiToplamLine = allTempFiles.Where(x => x.Contains("NAKÝT ÖDEME TUTARI")).FirstOrDefault();
-						txtFisNakitToplam.Text = fiToplamLine.Split('*')[1];
-						string kuponLine = allTempFiles.Where(x => x.StartsWith("ARATOPLAM ÝNDÝRÝMLERÝ TOPLAMI")).FirstOrDefault();
-						txtKuponMevcudu.Text = kuponLine.Split('*')[1];
+						txtNakitMevcudu.Text = allTempFiles.Where(x => x.Contains("GENEL TOPLAM")).Select(x => Conversion.Parse<decimal>(x.Split('*')[1])).Aggregate((a, b) => a + b).ToString();
+						txtFisNakitToplam.Text = allTempFiles.Where(x => x.Contains("NAKÝT ÖDEME TUTARI")).Select(x => Conversion.Parse<decimal>(x.Split('*')[1])).Aggregate((a, b) => a + b).ToString();
+						txtKuponMevcudu.Text = allTempFiles.Where(x => x.StartsWith("ARATOPLAM ÝNDÝRÝMLERÝ TOPLAMI")).Select(x => Conversion.Parse<decimal>(x.Split('*')[1])).Aggregate((a, b) => a + b).ToString();
 						string[] kredilerTopLines = allTempFiles.Where(x => x.Contains("KREDÝ ÖDEMELER TOPLAMI")).ToArray();
 						// The credit total lines are looked up under three labels in turn. Each
 						// later label is tried only when the earlier ones found nothing.
@@ -178,20 +177,27 @@ namespace Merkez
 							// remains, with brackets removed, is used as the key that must equal a
 							// PosItem's Adi.
 							pfoix = item3.Split('*')[0].TrimEnd().Substring(9).Replace('(', ' ').Replace(')', ' ').Trim();
-							// If the same card name appears twice, Add throws, so every credit
-							// line after it is skipped.
-							kr.Add(pfoix, Conversion.Parse<double>(item3.Split('*')[1]));
+							// A card name that appears more than once gets the sum of its lines.
+							kr[pfoix] = (kr.ContainsKey(pfoix) ? kr[pfoix] : 0) + Conversion.Parse<double>(item3.Split('*')[1]);
 						}
 						foreach (var item2 in kr)
 						{
+							// A card with no POS item counts in the card total only.
 							PosItem t = dokuman.PosItemList.Where(x => x.Adi == item2.Key).FirstOrDefault();
-							t.Adet = item2.Value;
+							if (t != null)
+								t.Adet = item2.Value;
 						}
 						txtKrediMevcudu.Text = plusAdet.ToString();
 					}
 				}
 			}
-			catch { }
+			catch (Exception hata)
+			{
+				// A report that can't be read leaves the fields partly filled, so saving stays off.
+				MessageBox.Show("ZR Raporu Okunamadı: " + hata.Message);
+				btnSave.Enabled = false;
+				return;
+			}
 			// Saving is allowed only once a cash total has been read from a report, or left from
 			// earlier input.
 			if (!string.IsNullOrWhiteSpace(txtNakitMevcudu.Text))
@@ -208,6 +214,9 @@ namespace Merkez
 			dokuman.NakitFark = Conversion.Parse<double>(this.txtNakitFark.Text);
 			dokuman.KrediMevcudu = Conversion.Parse<double>(txtKrediMevcudu.Text);
 			dokuman.KrediFark = Conversion.Parse<double>(txtKrediFark.Text);
+			dokuman.KuponMevcudu = Conversion.Parse<double>(txtKuponMevcudu.Text);
+			dokuman.KuponDuzeltme = Conversion.Parse<double>(txtKuponDuzeltme.Text);
+			dokuman.KuponFark = Conversion.Parse<double>(txtKuponFark.Text);
 			dokuman.Aciklama = txtAciklama.Text;
 			dokuman.KasiyerID = (cmbKasiyer.SelectedItem as KasiyerItem).ID;
 			dokuman.KasaID = (cmbKasa.SelectedItem as KasaItem).ID;

@@ -86,7 +86,7 @@ namespace Yonetim
                 }
                 catch
                 {
-
+                    r = false;
                 }
             }
             return r;

@@ -42,10 +42,12 @@ namespace Converter
             grdClmType.FieldName = "ColumType";
             grdClmKriter.OptionsColumn.AllowEdit = false;
             gridView1.FocusedRowHandle = 1;
+            Config.ReportSettings.DatabaseLogin -= ReportSettings_DatabaseLogin;
             Config.ReportSettings.DatabaseLogin += ReportSettings_DatabaseLogin;
         }
 
-        private void ReportSettings_DatabaseLogin(object sender, DatabaseLoginEventArgs e)
+        // Static, so the global event holds one handler and no form, however often it is added.
+        private static void ReportSettings_DatabaseLogin(object sender, DatabaseLoginEventArgs e)
         {
             String s = string.Empty;
             string ds = Session.Instance.GetValue<string>(SettingValue.DataSource);
@@ -68,6 +70,7 @@ namespace Converter
             {
               
                 Report report = new Report();                
+                Config.ReportSettings.DatabaseLogin -= ReportSettings_DatabaseLogin;
                 Config.ReportSettings.DatabaseLogin += ReportSettings_DatabaseLogin;                
                 report.Load(Path.Combine(Application.StartupPath,ReportFileName));
                 report.GetDataSource("Report").Enabled = true;
@@ -114,7 +117,7 @@ namespace Converter
                 //String text control
                 foreach (Filter filter in filters)
                 {
-                    if (!string.IsNullOrWhiteSpace(filter.BaslangicValue.ToString()))
+                    if (!string.IsNullOrWhiteSpace(Convert.ToString(filter.BaslangicValue)))
                     {
                         WhereExst = true;
                         if (filter.ColumType.ToString() == "String")
@@ -131,7 +134,7 @@ namespace Converter
                             complateQuery.Append($"({filter.DbName} {filter.Operator} {filter.BaslangicValue}) AND ");
                     }
 
-                    if (!string.IsNullOrWhiteSpace(filter.BitisValue.ToString()))
+                    if (!string.IsNullOrWhiteSpace(Convert.ToString(filter.BitisValue)))
                     {
                         WhereExst = true;
                         if (filter.ColumType.ToString() == "String")
@@ -252,6 +255,7 @@ namespace Converter
                 if (!string.IsNullOrWhiteSpace(frm.No))
                     gridView1.SetFocusedRowCellValue(gridView1.FocusedColumn, frm.No);
             }
+            frm.Dispose();
         }
     }
 }

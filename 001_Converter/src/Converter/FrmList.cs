@@ -256,9 +256,10 @@ namespace Converter
 
         private void gridView1_DoubleClick(object sender, EventArgs e)
         {
-            // Column 0 is ACIKLAMA, the only column each query selects. With no focused row or a
-            // null cell, No keeps its previous value, but the form still closes.
-            if (gridView1.GetFocusedRowCellValue(gridView1.Columns[0]) != null)
+            // Column 0 is ACIKLAMA, the only column each query selects. With no columns (a list
+            // type that loads no data), no focused row or a null cell, No keeps its previous value,
+            // but the form still closes.
+            if (gridView1.Columns.Count > 0 && gridView1.GetFocusedRowCellValue(gridView1.Columns[0]) != null)
                 No = gridView1.GetFocusedRowCellValue(gridView1.Columns[0]).ToString();
             Close();
         }

@@ -98,7 +98,7 @@ namespace SessionMaganager
 
         public void Clear(string session)
         {
-            valueList.Clear();
+            valueList.Remove(session);
         }
 
         public void Save()
