@@ -1,16 +1,4 @@
-using System.Collections.Generic;
-using System.Data.Entity;
-using System.Drawing;
-using System.Linq;
-using System.Windows.Forms;
-using Microsoft.Win32;
-using Converter;
 using DevExpress.XtraEditors;
-using DevExpress.XtraGrid.Scrolling;
-using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraEditors.ViewInfo;
-using DevExpress.XtraBars;
-using DevExpress.Utils.Menu;
 
 namespace Merkez
 {
@@ -20,7 +8,7 @@ namespace Merkez
         /// The coupon grid shares the gridDokum_KeyDown handler, and its footer sums both Adet and
         /// Toplam.
         /// </summary>
-        private void InitializeComponentPart6()
+        private void InitializeKuponDokum()
         {
             // 
             // groupControl5

@@ -2,7 +2,7 @@ namespace Merkez
 {
     partial class FrmHareketInfo
     {
-        private void InitializeComponentPart5()
+        private void InitializeGiderIade()
         {
             this.gridPos.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
             this.clmPos,

@@ -2,7 +2,7 @@ namespace Merkez
 {
     public partial class FrmHareketInfo
     {
-        private void InitializeComponentPart4()
+        private void InitializePoslar()
         {
             DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject1 = new DevExpress.Utils.SerializableAppearanceObject();
             DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject2 = new DevExpress.Utils.SerializableAppearanceObject();

@@ -1,19 +1,4 @@
-using System.Drawing;
-using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.DXErrorProvider;
-using DevExpress.XtraEditors.Mask;
-using System.Drawing.Drawing2D;
-using DevExpress.XtraEditors.Repository;
-using System.Data.SqlClient;
-using System.Data.Common;
-using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using DevExpress.XtraBars;
-using DevExpress.XtraEditors.Controls;
-using DevExpress.Utils;
-using System.Data.SqlTypes;
-using DevExpress.LookAndFeel;
 
 namespace Merkez
 {
@@ -24,7 +9,7 @@ namespace Merkez
         /// Lays out two columns, cash at x 129 and credit at x 408, each with rows for register
         /// amount, receipt total and difference.
         /// </summary>
-        private void InitializeComponentPart2()
+        private void InitializeNakitKredi()
         {
             this.txtKrediFark.Location = new System.Drawing.Point(408, 79);
             this.txtKrediFark.Name = "txtKrediFark";
