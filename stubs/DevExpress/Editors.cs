@@ -334,15 +334,3 @@ namespace DevExpress.XtraEditors
         }
     }
 }
-
-namespace DevExpress.XtraEditors.DXErrorProvider
-{
-    // Named by a using directive only; this type makes the namespace exist.
-    internal static class NamespaceMarker { }
-}
-
-namespace DevExpress.XtraEditors.ViewInfo
-{
-    // Named by a using directive only; this type makes the namespace exist.
-    internal static class NamespaceMarker { }
-}

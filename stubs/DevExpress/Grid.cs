@@ -329,15 +329,3 @@ namespace DevExpress.XtraGrid.Columns
         public DefaultBoolean ImmediateUpdatePopupDateFilterOnDateChange { get; set; }
     }
 }
-
-namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
-{
-    // Named by a using directive only; this type makes the namespace exist.
-    internal static class NamespaceMarker { }
-}
-
-namespace DevExpress.XtraGrid.Scrolling
-{
-    // Named by a using directive only; this type makes the namespace exist.
-    internal static class NamespaceMarker { }
-}

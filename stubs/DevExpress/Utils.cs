@@ -99,12 +99,6 @@ namespace DevExpress.Utils
     }
 }
 
-namespace DevExpress.Utils.Menu
-{
-    // Named by a using directive only; this type makes the namespace exist.
-    internal static class NamespaceMarker { }
-}
-
 namespace DevExpress.LookAndFeel
 {
     public enum LookAndFeelStyle { Skin }
@@ -126,10 +120,4 @@ namespace DevExpress.Data
 namespace DevExpress.XtraTab
 {
     public enum TabHeaderLocation { Bottom, Left, Right }
-}
-
-namespace DevExpress.XtraBars
-{
-    // Named by a using directive only; this type makes the namespace exist.
-    internal static class NamespaceMarker { }
 }
