@@ -49,18 +49,18 @@ namespace Converter
         // Static, so the global event holds one handler and no form, however often it is added.
         private static void ReportSettings_DatabaseLogin(object sender, DatabaseLoginEventArgs e)
         {
-            String s = string.Empty;
+            String connectionString = string.Empty;
             string ds = Session.Instance.GetValue<string>(SettingValue.DataSource);
             string d = Session.Instance.GetValue<string>(SettingValue.Database);
             string uid = Session.Instance.GetValue<String>(SettingValue.UserID);
             string pw = Session.Instance.GetValue<string>(SettingValue.Password);
 
             if (Session.Instance.GetValue<string>(SettingValue.Authentication) == "Sql")
-                s = $"Data Source={ds};Database={d};user id={uid};pwd={pw}";
+                connectionString = $"Data Source={ds};Database={d};user id={uid};pwd={pw}";
             else
-                s = $"Data Source={ds};Database={d};Integrated Security=SSPI";
+                connectionString = $"Data Source={ds};Database={d};Integrated Security=SSPI";
 
-            e.ConnectionString = s;
+            e.ConnectionString = connectionString;
         }
 
         private void btnRapor_Click(object sender, EventArgs e)

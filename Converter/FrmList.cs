@@ -13,8 +13,8 @@ namespace Converter
     {
         private DevExpress.XtraGrid.GridControl gridControl1;
         private DevExpress.XtraGrid.Views.Grid.GridView gridView1;
-        private string s;
-        private string t;
+        private string no;
+        private string listType;
 
         protected override void Dispose(bool disposing)
         {
@@ -156,8 +156,8 @@ namespace Converter
         /// Receives the double-clicked ACIKLAMA text. It is unchanged if the form closes without a
         /// pick.
         /// </summary>
-        public string No { get { return s; } set { s = value; } }
-        public string ListType { get { return t; } set { t = value; } }
+        public string No { get { return no; } set { no = value; } }
+        public string ListType { get { return listType; } set { listType = value; } }
         /// <summary>
         /// The list loads here rather than in the constructor, so ListType must be set before the
         /// form is shown. Setting it later has no effect.

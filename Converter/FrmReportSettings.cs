@@ -112,8 +112,8 @@ namespace Converter
                 sfd.Filter = "PDF Dosyası (*.pdf)|*.pdf";
                 if (DialogResult.OK == sfd.ShowDialog())
                 {
-                    PDFExport abc = new PDFExport();
-                    Report.Export(abc, sfd.FileName);
+                    PDFExport pdfExport = new PDFExport();
+                    Report.Export(pdfExport, sfd.FileName);
                     Process.Start(sfd.FileName);
                 }
             }
