@@ -135,7 +135,7 @@ namespace Merkez
                 // Loaded once on first read. A null result from the loader would trigger another
                 // load.
                 if (m_kasiyerList == null)
-                    m_kasiyerList = KasiyerItem.GetKasaList();
+                    m_kasiyerList = KasiyerItem.GetKasiyerList();
                 return m_kasiyerList;
             }
             set { m_kasiyerList = value; }
@@ -597,9 +597,9 @@ namespace Merkez
             return Adi;
         }
         /// <summary>
-        /// Returns all cashiers, unfiltered, despite the method name.
+        /// Returns all cashiers, unfiltered.
         /// </summary>
-        public static List<KasiyerItem> GetKasaList()
+        public static List<KasiyerItem> GetKasiyerList()
         {
             using (KasaEntities kasaContext = new KasaEntities())
             {

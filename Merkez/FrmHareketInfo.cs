@@ -140,7 +140,7 @@ namespace Merkez
 			try
 			{
 				string[] zrFiles = ZrFiles();
-				List<string> allTempFiles = new List<string>();
+				List<string> allLines = new List<string>();
 				foreach (string item in zrFiles)
 				{
 					if (File.Exists(item) == true)
@@ -148,42 +148,42 @@ namespace Merkez
 						// Lines build up across all matched files, and every lookup below searches
 						// the whole collection, so each total is summed over the day's reports. When
 						// no report read so far has one of these three lines, Aggregate throws.
-						allTempFiles.AddRange(File.ReadAllLines(item));
-						txtNakitMevcudu.Text = allTempFiles.Where(x => x.Contains("GENEL TOPLAM")).Select(x => Conversion.Parse<decimal>(x.Split('*')[1])).Aggregate((a, b) => a + b).ToString();
-						txtFisNakitToplam.Text = allTempFiles.Where(x => x.Contains("NAKÝT ÖDEME TUTARI")).Select(x => Conversion.Parse<decimal>(x.Split('*')[1])).Aggregate((a, b) => a + b).ToString();
-						txtKuponMevcudu.Text = allTempFiles.Where(x => x.StartsWith("ARATOPLAM ÝNDÝRÝMLERÝ TOPLAMI")).Select(x => Conversion.Parse<decimal>(x.Split('*')[1])).Aggregate((a, b) => a + b).ToString();
-						string[] kredilerTopLines = allTempFiles.Where(x => x.Contains("KREDÝ ÖDEMELER TOPLAMI")).ToArray();
+						allLines.AddRange(File.ReadAllLines(item));
+						txtNakitMevcudu.Text = allLines.Where(x => x.Contains("GENEL TOPLAM")).Select(x => Conversion.Parse<decimal>(x.Split('*')[1])).Aggregate((a, b) => a + b).ToString();
+						txtFisNakitToplam.Text = allLines.Where(x => x.Contains("NAKÝT ÖDEME TUTARI")).Select(x => Conversion.Parse<decimal>(x.Split('*')[1])).Aggregate((a, b) => a + b).ToString();
+						txtKuponMevcudu.Text = allLines.Where(x => x.StartsWith("ARATOPLAM ÝNDÝRÝMLERÝ TOPLAMI")).Select(x => Conversion.Parse<decimal>(x.Split('*')[1])).Aggregate((a, b) => a + b).ToString();
+						string[] kredilerTopLines = allLines.Where(x => x.Contains("KREDÝ ÖDEMELER TOPLAMI")).ToArray();
 						// The credit total lines are looked up under three labels in turn. Each
 						// later label is tried only when the earlier ones found nothing.
 						if (kredilerTopLines != null && kredilerTopLines.Length <= 0)
-							kredilerTopLines = allTempFiles.Where(x => x.StartsWith("FiÞ KREDi TOPLAMI")).ToArray();
+							kredilerTopLines = allLines.Where(x => x.StartsWith("FiÞ KREDi TOPLAMI")).ToArray();
 						if (kredilerTopLines != null && kredilerTopLines.Length <= 0)
 						{
-							kredilerTopLines = allTempFiles.Where(x => x.StartsWith("KRED")).ToArray();
+							kredilerTopLines = allLines.Where(x => x.StartsWith("KRED")).ToArray();
 						}
-						decimal plusAdet = 0;
-						string pfoix = string.Empty;
-						Dictionary<string, double> kr = new Dictionary<string, double>();
-						foreach (var item3 in kredilerTopLines)
+						decimal krediToplam = 0;
+						string kartAdi = string.Empty;
+						Dictionary<string, double> kartToplamlari = new Dictionary<string, double>();
+						foreach (var krediLine in kredilerTopLines)
 						{
 							// The card total is accumulated as decimal. The per-card amounts are
 							// parsed separately as double for the grid.
-							plusAdet += Conversion.Parse<decimal>(item3.Split('*')[1]);
+							krediToplam += Conversion.Parse<decimal>(krediLine.Split('*')[1]);
 							// Substring(9) drops the first nine characters of the label. What
 							// remains, with brackets removed, is used as the key that must equal a
 							// PosItem's Adi.
-							pfoix = item3.Split('*')[0].TrimEnd().Substring(9).Replace('(', ' ').Replace(')', ' ').Trim();
+							kartAdi = krediLine.Split('*')[0].TrimEnd().Substring(9).Replace('(', ' ').Replace(')', ' ').Trim();
 							// A card name that appears more than once gets the sum of its lines.
-							kr[pfoix] = (kr.ContainsKey(pfoix) ? kr[pfoix] : 0) + Conversion.Parse<double>(item3.Split('*')[1]);
+							kartToplamlari[kartAdi] = (kartToplamlari.ContainsKey(kartAdi) ? kartToplamlari[kartAdi] : 0) + Conversion.Parse<double>(krediLine.Split('*')[1]);
 						}
-						foreach (var item2 in kr)
+						foreach (var kart in kartToplamlari)
 						{
 							// A card with no POS item counts in the card total only.
-							PosItem t = dokuman.PosItemList.Where(x => x.Adi == item2.Key).FirstOrDefault();
+							PosItem t = dokuman.PosItemList.Where(x => x.Adi == kart.Key).FirstOrDefault();
 							if (t != null)
-								t.Adet = item2.Value;
+								t.Adet = kart.Value;
 						}
-						txtKrediMevcudu.Text = plusAdet.ToString();
+						txtKrediMevcudu.Text = krediToplam.ToString();
 					}
 				}
 			}
