@@ -5,7 +5,6 @@ namespace Merkez
 {
     public class DokumanItem
     {
-        private double _toplam;
         public byte DokumanID { get; set; }
         /// <summary>
         /// Holds the face value used as the multiplier for Toplam.
@@ -16,7 +15,7 @@ namespace Merkez
         /// Computed on every read, so it always follows Adet; zero or negative Adet gives 0,
         /// otherwise Adi times Adet, e.g. 50 × 3 = 150.
         /// </summary>
-        public double Toplam { get { return _toplam = Adet > 0 ? this.Adi * this.Adet : 0; } }
+        public double Toplam { get { return Adet > 0 ? this.Adi * this.Adet : 0; } }
 
         public static List<DokumanItem> GetDokumanItemList(int hareketID)
         {
