@@ -11,7 +11,7 @@ namespace Yonetim
     public static class Extension
     {
         /// <summary>
-        /// Här sätter vi connectionstringen för EntityConnection.
+        /// Sets the EntityConnection's connection string to the central database in the session.
         /// </summary>
         public static EntityConnection GetEntityConnection(this EntityConnection source)
         {
